@@ -13,5 +13,12 @@ namespace horatio {
                 PCLCrypto.Resource.String.ApplicationName, PCLCrypto.Resource.String.Hello,
                 PCLStorage.Resource.String.ApplicationName, PCLStorage.Resource.String.Hello });
         }
+
+        [Fact]
+        public void LaunchShowsLayoutMain() {
+            var activity = new MainActivity();
+            activity.Launch();
+            Assert.Equal(0x7f030000, activity.ContentView);
+        }
     }
 }
