@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Reflection;
 using Xunit;
 
@@ -19,6 +21,19 @@ namespace horatio {
             var activity = new MainActivity();
             activity.Launch();
             Assert.Equal(0x7f030000, activity.ContentView);
+        }
+
+        [Fact]
+        public void EveryIdNamesAShippedResource() {
+            var resources = Path.Combine(AppContext.BaseDirectory, "Resources");
+            var layout = File.ReadAllText(Path.Combine(resources, "layout", "Main.axml"));
+            var strings = File.ReadAllText(Path.Combine(resources, "values", "Strings.xml"));
+            foreach (var field in typeof(Resource.Id).GetFields())
+                Assert.Contains($"\"@+id/{field.Name}\"", layout);
+            foreach (var field in typeof(Resource.String).GetFields())
+                Assert.Contains($"name=\"{field.Name}\"", strings);
+            foreach (var field in typeof(Resource.Drawable).GetFields())
+                Assert.True(File.Exists(Path.Combine(resources, "drawable", field.Name + ".png")), field.Name);
         }
     }
 }
